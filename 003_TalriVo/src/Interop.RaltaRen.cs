@@ -1,0 +1,139 @@
+using System;
+using System.Reflection;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using VarFileName = System.String;
+namespace TalriVo {
+    [ComVisible(false)]
+    public enum ACommandTypes { eApp, eDoc, eHelper }
+
+    /// <summary>
+    /// COM class that loads one assembly and exposes its exported commands by internal name.
+    /// Commands from every Load call share one table until Unload clears it.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    [Guid(GuidsDef.ALoaderClass)]
+    public class DGate : ALoader, IALoader, IEnumerable {
+        Assembly m_pAssembly;
+
+        public void Load(VarFileName sPath){
+            // LoadFrom reports a bad path or image by throwing, so Load stops with the table left
+            // as it was.
+            m_pAssembly = Assembly.LoadFrom(sPath);
+            if (m_pAssembly == null) return;
+            // If any type in the assembly fails to load, GetTypes throws and no command from that
+            // Load call is registered.
+            Type[] aTypes = m_pAssembly.GetTypes();
+            foreach(Type pType in aTypes) {
+                // Static methods are scanned before instance methods. A later command with the
+                // same internal name replaces the earlier one.
+                EnumCommands(pType, pType.GetMethods(BindingFlags.Public | BindingFlags.Static), true);
+                EnumCommands(pType, pType.GetMethods(BindingFlags.Public | BindingFlags.Instance), false);
+            }
+        }
+
+        public void Unload() {
+            // Only the reference is dropped. An assembly loaded with LoadFrom stays in the
+            // AppDomain.
+            m_pCommands.Clear();
+            m_pAssembly = null;
+        }
+
+        Dictionary<string/*=m_sInternalName*/, ACommand> m_pCommands = new Dictionary<string, ACommand>();
+
+        public int Count {
+            get {
+                return m_pCommands.Count;
+            }
+        }
+        public IEnumerator GetEnumerator() {
+            // Returns a copy of the names, so the table can change while it is being enumerated.
+            string[] lNames = new string[Count];
+            m_pCommands.Keys.CopyTo(lNames, 0);
+            return lNames.GetEnumerator();
+        }
+        public IACommand this[string Name] {
+            get {
+                // An unknown name throws KeyNotFoundException rather than returning null.
+                return m_pCommands[Name];
+            }
+        }
+
+        void EnumCommands(Type pType, MethodInfo[] aMethods, bool bIsStatic) {
+            if (!bIsStatic) {
+                // Run creates a new instance through this constructor for each call, so instance
+                // methods need a public parameterless constructor.
+                if (pType.GetConstructor(System.Type.EmptyTypes) == null) return; //doesn't have a default constructor - skip.
+            }
+
+            foreach (MethodInfo pMethod in aMethods) {
+                object[] aAttrs3 = pMethod.GetCustomAttributes(typeof(ExportAsCommandAttribute), false);
+
+                foreach (object tAttr3 in aAttrs3) {
+                    ExportAsCommandAttribute pAttr = tAttr3 as ExportAsCommandAttribute;
+                    if (pAttr == null) continue;
+
+                    ACommandTypes eType = ACommandTypes.eDoc,
+                        eParamType = ACommandTypes.eDoc;
+                    ParameterInfo[] parameters = pMethod.GetParameters();
+                    Type pType4 = null;
+                    // Only methods with exactly one parameter qualify. Methods with none or
+                    // several are skipped even when they are marked.
+                    if (
+                        parameters.Length == 1
+                        && (pType4 = parameters[0].ParameterType) != null
+                    ) {
+                        // The checks run in this order. A parameter typed object accepts an
+                        // application, so it always becomes an application command.
+                        if (pType4.IsAssignableFrom(typeof(INCadApplication))) {
+                            eType = ACommandTypes.eApp; eParamType = ACommandTypes.eApp;
+                        }
+                        else if (pType4.IsAssignableFrom(typeof(INCadDocument))) {
+                            eType = ACommandTypes.eDoc; eParamType = ACommandTypes.eDoc;
+                        }
+                        else if (pType4.IsAssignableFrom(typeof(IAHelper))) {
+                            eType = pAttr.Type; eParamType = ACommandTypes.eHelper; //в этом режиме язык может отрабатывать разные типы,
+                                                                                    //поэтому тип, которым себя объявляет функция, эквивалентен типу параметра.
+                        }
+                        else
+                            continue; //параметр неопознан - пропускаем.
+                    }
+                    else
+                        continue;
+                    // Applies when the attribute leaves Weight or LaunchWeight at its default of
+                    // -1.
+                    const int nDefaultWeight = 30;
+                    string sMethodName = pMethod.Name;
+                    // For method Draw on type Tools.Cmds this gives "Tools.Cmds:Draw", which is
+                    // used as the status text and tooltip.
+                    string sDefaultAppName = pType.FullName + ":" + sMethodName;
+                    // Keyed by internal name, so duplicates overwrite silently and the last one
+                    // scanned wins.
+                    m_pCommands[pAttr.InternalName] =
+                        new ACommand(pMethod, bIsStatic, eType, eParamType,
+                            pAttr.InternalName,
+                            DS(pAttr.DispName, sMethodName),
+                            DW(pAttr.Weight, nDefaultWeight),
+                            DW(pAttr.LaunchWeight, nDefaultWeight),
+                            DS(pAttr.StatusString, sDefaultAppName),
+                            DS(pAttr.ToolTip, sDefaultAppName),
+                            pAttr.Caps,
+                            DS(pAttr.MenuText, sMethodName),
+                            DS(pAttr.MenuGroup, m_pAssembly.GetName().Name)
+                        );
+                }
+            }
+        }
+
+        /// <summary>
+        /// Only null falls back to the default. An empty string is kept as it is.
+        /// </summary>
+        string DS(string sValue, string sDefault) { return sValue == null ? sDefault : sValue; }
+        /// <summary>
+        /// Any negative value becomes the default. Zero is kept.
+        /// </summary>
+        int DW(int nValue, int nDefault) { return nValue < 0 ? nDefault : nValue; }
+    }
+}

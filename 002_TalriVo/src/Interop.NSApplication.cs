@@ -30,6 +30,14 @@ namespace TalriVo
             "CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
             "0a3a")]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
+        
+        [DispId(0)]
+        public virtual extern object this[[In()] [MarshalAs(UnmanagedType.BStr)] string Name]
+        {
+            [DispId(0)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
     }
 
     /// <summary>
@@ -150,6 +158,18 @@ namespace TalriVo
             "CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
             "0a3a")]
         System.Collections.IEnumerator GetEnumerator();
+        
+        /// <summary>
+        /// Answers a name with the object the helper holds under it, such as "ThisApplication"
+        /// or "ThisDrawing".
+        /// </summary>
+        [DispId(0)]
+        object this[[In()] [MarshalAs(UnmanagedType.BStr)] string Name]
+        {
+            [DispId(0)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
     }
     
     
@@ -360,6 +380,42 @@ namespace TalriVo
         public virtual extern Document Open([In()] [MarshalAs(UnmanagedType.BStr)] string Name, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object ReadOnly, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Password);
         
         public virtual extern void Close();
+        
+        public virtual extern event _DNCadApplicationEvents_SysVarChangedEventHandler SysVarChanged;
+        
+        public virtual extern event _DNCadApplicationEvents_NewDrawingEventHandler NewDrawing;
+        
+        public virtual extern event _DNCadApplicationEvents_AppActivateEventHandler AppActivate;
+        
+        public virtual extern event _DNCadApplicationEvents_AppDeactivateEventHandler AppDeactivate;
+        
+        public virtual extern event _DNCadApplicationEvents_WindowMovedOrResizedEventHandler WindowMovedOrResized;
+        
+        public virtual extern event _DNCadApplicationEvents_BeginModalEventHandler BeginModal;
+        
+        public virtual extern event _DNCadApplicationEvents_EndModalEventHandler EndModal;
+        
+        public virtual extern event _DNCadApplicationEvents_BeginQuitEventHandler BeginQuit;
+        
+        public virtual extern event _DNCadApplicationEvents_BeginFileDropEventHandler BeginFileDrop;
+        
+        public virtual extern event _DNCadApplicationEvents_BeginPlotEventHandler BeginPlot;
+        
+        public virtual extern event _DNCadApplicationEvents_EndPlotEventHandler EndPlot;
+        
+        public virtual extern event _DNCadApplicationEvents_BeginSaveEventHandler BeginSave;
+        
+        public virtual extern event _DNCadApplicationEvents_EndSaveEventHandler EndSave;
+        
+        public virtual extern event _DNCadApplicationEvents_BeginOpenEventHandler BeginOpen;
+        
+        public virtual extern event _DNCadApplicationEvents_EndOpenEventHandler EndOpen;
+        
+        public virtual extern event _DNCadApplicationEvents_BeginCommandEventHandler BeginCommand;
+        
+        public virtual extern event _DNCadApplicationEvents_EndCommandEventHandler EndCommand;
+        
+        public virtual extern event _DNCadApplicationEvents_WindowChangedEventHandler WindowChanged;
     }
     
     

@@ -5,7 +5,8 @@ namespace TalriVo.Example
 {
     /// <summary>
     /// Does the CAD host's part: loads plug-in assemblies into a DGate, gives each command an ID,
-    /// prints it and runs it with a stand-in helper, then unloads.
+    /// prints it and runs it with a stand-in helper between the
+    /// BeginCommand and EndCommand events, then unloads.
     /// </summary>
     static class Program
     {
@@ -32,7 +33,9 @@ namespace TalriVo.Example
                     + " Type=" + command.Type + " Weight=" + command.Weight + " LaunchWeight=" + command.LaunchWeight
                     + " StatusString=" + command.StatusString + " ToolTip=" + command.ToolTip + " Caps=" + command.Caps
                     + " MenuText=" + command.MenuText + " MenuGroup=" + command.MenuGroup);
+                app.Raise(sink => sink.BeginCommand(command.InternalName));
                 command.Run(helper);
+                app.Raise(sink => sink.EndCommand(command.InternalName));
             }
             gate.Unload();
         }

@@ -13,6 +13,10 @@ namespace TalriVo.Example
         {
             Console.WriteLine("  SampleZoom got " + app);
             app.ZoomScaled(2, AcZoomScaleType.acZoomScaledRelative);
+            // The handlers print the events that the host raises from now on.
+            Application events = (Application)app;
+            events.BeginCommand += name => Console.WriteLine("  event BeginCommand " + name);
+            events.EndCommand += name => Console.WriteLine("  event EndCommand " + name);
         }
 
         [ExportAsCommand("SampleLine", DispName = "Line", MenuGroup = "Samples")]

@@ -104,6 +104,7 @@ namespace TalriVo
 	/// The application events as .NET events, one for each method of _DNCadApplicationEvents.
 	/// </summary>
 	[ComVisible(false)]
+	[ComEventInterface(typeof(_DNCadApplicationEvents), typeof(_DNCadApplicationEvents_EventProvider))]
 	public interface _DNCadApplicationEvents_Event
 	{
 		event _DNCadApplicationEvents_SysVarChangedEventHandler SysVarChanged;

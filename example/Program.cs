@@ -5,8 +5,8 @@ namespace TalriVo.Example
 {
     /// <summary>
     /// Does the CAD host's part: loads plug-in assemblies into a DGate, gives each command an ID,
-    /// prints it and runs it with a stand-in helper between the
-    /// BeginCommand and EndCommand events, then unloads.
+    /// prints it and runs it with a stand-in helper between the BeginCommand and EndCommand
+    /// events, then unloads.
     /// </summary>
     static class Program
     {

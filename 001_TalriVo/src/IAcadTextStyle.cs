@@ -53,7 +53,7 @@ namespace TalriVo
         /// usually taken from GetFont so that the values round-trip unchanged.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x10)]
+        [DispId(10)]
         void SetFont([In, MarshalAs(UnmanagedType.BStr)] string TypeFace, [In] bool Bold, [In] bool Italic, [In] int Charset, [In] int PitchAndFamily);
         #endregion
     }

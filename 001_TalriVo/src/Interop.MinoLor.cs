@@ -209,7 +209,7 @@ namespace TalriVo
         /// The parameters mirror GetFont, so values read by GetFont can be passed back unchanged to
         /// keep the font as it was.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(10)]
         public virtual extern void SetFont([In, MarshalAs(UnmanagedType.BStr)] string TypeFace, [In] bool Bold, [In] bool Italic, [In] int Charset, [In] int PitchAndFamily);
     }
 

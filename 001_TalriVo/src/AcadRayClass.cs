@@ -29,10 +29,10 @@ namespace TalriVo
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x404)]
         public virtual extern void Delete();
         /// <summary>
-        /// TypeLibFunc 0x40 marks Erase as hidden in the type library; it keeps its own DispId,
+        /// TypeLibFunc marks Erase as hidden in the type library; it keeps its own DispId,
         /// separate from Delete.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Erase();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x409)]
         [return: MarshalAs(UnmanagedType.Interface)]

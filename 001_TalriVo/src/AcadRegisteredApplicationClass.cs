@@ -13,7 +13,7 @@ namespace TalriVo
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x404)]
         public virtual extern void Delete();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Erase();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x409)]
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -25,7 +25,7 @@ namespace TalriVo
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1028)]
         public virtual extern void Delete();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Erase();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1033)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -34,7 +34,7 @@ namespace TalriVo
         /// DispId -4 is the standard COM new-enum slot. The custom marshaler turns the COM
         /// enumerator into a .NET IEnumerator, which is what lets foreach work.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(0x41)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
         /// <summary>

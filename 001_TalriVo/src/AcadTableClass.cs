@@ -12,7 +12,7 @@ namespace TalriVo {
     [ComImportAttribute()]
     [GuidAttribute("BF9D5F69-B547-4E1C-B77C-738AE8116443")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     public class AcadTableClass : IAcadTable, AcadTable {
         
         /// <summary>
@@ -46,12 +46,12 @@ namespace TalriVo {
         public virtual extern AcadDictionary GetExtensionDictionary();
         
         /// <summary>
-        /// TypeLibFuncFlags value 64 is FHidden. The method stays callable but is hidden in
+        /// FHidden: the method stays callable but is hidden in
         /// type-library browsers.
         /// </summary>
         [DispId(1141)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         public virtual extern void Erase();
         
         /// <summary>

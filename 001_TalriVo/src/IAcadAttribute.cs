@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace TalriVo
 {
-    [ComImport, Guid("312D93A1-DDB5-4192-9FA8-96E14697A934"), TypeLibType(4160)]
+    [ComImport, Guid("312D93A1-DDB5-4192-9FA8-96E14697A934"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAcadAttribute : IAcadEntity
     {
         [DispIdAttribute(1026)]

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace TalriVo
 {
-    [ComImport, Guid("E2CE3C21-D847-40B6-9ED1-60B406849DE8"), TypeLibType(4160)]
+    [ComImport, Guid("E2CE3C21-D847-40B6-9ED1-60B406849DE8"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAcadRay : IAcadEntity
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x505)]
@@ -21,7 +21,7 @@ namespace TalriVo
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x404)]
         void Delete();
 
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Erase();
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x409)]

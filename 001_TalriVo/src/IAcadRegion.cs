@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace TalriVo
 {
-    [ComImport, Guid("33761462-8B08-47E1-B3E4-F716E5C030B4"), TypeLibType(4160)]
+    [ComImport, Guid("33761462-8B08-47E1-B3E4-F716E5C030B4"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAcadRegion : IAcadEntity
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x505)]
@@ -21,7 +21,7 @@ namespace TalriVo
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x404)]
         void Delete();
 
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Erase();
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x409)]

@@ -3,13 +3,13 @@ using System.Runtime.InteropServices;
 
 namespace TalriVo
 {
-    [ComImport, Guid("6964E6E4-853A-4CC3-B95F-23FA500E4D23"), TypeLibType(4160)]
+    [ComImport, Guid("6964E6E4-853A-4CC3-B95F-23FA500E4D23"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAcadRegisteredApplication : IAcadObject
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x404)]
         void Delete();
 
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Erase();
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x409)]

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace TalriVo
 {
-    [ComImport, Guid("15281871-AC26-43BD-8F32-C7B38A3869C8"), TypeLibType(4160), DefaultMember("Item")]
+    [ComImport, Guid("15281871-AC26-43BD-8F32-C7B38A3869C8"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Item")]
     public interface IAcadRegisteredApplications : IAcadObject, IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
@@ -15,14 +15,14 @@ namespace TalriVo
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1028)]
         void Delete();
 
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Erase();
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1033)]
         [return: MarshalAs(UnmanagedType.Interface)]
         AcadDictionary GetExtensionDictionary();
 
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(0x41)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
 

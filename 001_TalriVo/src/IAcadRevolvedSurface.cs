@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace TalriVo
 {
-    [ComImport, Guid("23B86CFF-F4CF-4C4E-AF91-F5A6E73B2851"), TypeLibType(4160)]
+    [ComImport, Guid("23B86CFF-F4CF-4C4E-AF91-F5A6E73B2851"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAcadRevolvedSurface : IAcadEntity
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace TalriVo
 {
-    [ComImport, Guid("DDCBAF39-0511-483D-94D4-88ED6CD3AEF2"), TypeLibType(4160)]
+    [ComImport, Guid("DDCBAF39-0511-483D-94D4-88ED6CD3AEF2"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAcadSection : IAcadEntity
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

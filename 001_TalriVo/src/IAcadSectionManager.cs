@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace TalriVo
 {
-    [ComImport, Guid("2F8A721D-E944-45FE-9839-E6B30D6ADDA5"), TypeLibType(4160), DefaultMember("Item")]
+    [ComImport, Guid("2F8A721D-E944-45FE-9839-E6B30D6ADDA5"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Item")]
     public interface IAcadSectionManager : IAcadObject, IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace TalriVo
 {
-    [ComImport, Guid("45356B4B-36CD-4DDA-BE26-0A4A9D85911A"), TypeLibType(4160)]
+    [ComImport, Guid("45356B4B-36CD-4DDA-BE26-0A4A9D85911A"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAcadSectionSettings : IAcadObject
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -6,11 +6,11 @@ namespace TalriVo
 {
     /// <summary>
     /// Each method's position in this interface fixes its vtable slot, so reordering, inserting or
-    /// removing members breaks calls made through the early-bound path. TypeLibType 4160 marks the
+    /// removing members breaks calls made through the early-bound path. TypeLibType marks the
     /// interface as dual and dispatchable.
     /// </summary>
     [Guid("65AFF703-323D-4562-B235-CC43966A7922")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IAcadTableStyle : IAcadObject 
     {
@@ -42,11 +42,11 @@ namespace TalriVo
         AcadDictionary GetExtensionDictionary();
         
         /// <summary>
-        /// TypeLibFunc 64 marks this method as hidden in the type library. It is still callable,
+        /// TypeLibFunc marks this method as hidden in the type library. It is still callable,
         /// and its slot must stay in place.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(0x475)]
         void Erase();
         

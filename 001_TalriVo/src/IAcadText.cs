@@ -9,7 +9,7 @@ namespace TalriVo
     /// and IAcadEntity members are repeated first, in their slot order, ahead of FieldCode.
     /// </summary>
     [Guid("9CD7E38D-0003-410D-B6DF-DE36FD190850")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IAcadText : IAcadEntity 
     {
@@ -39,7 +39,7 @@ namespace TalriVo
         /// Hidden in the type library through TypeLibFunc 64, but it keeps its vtable slot.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(0x475)]
         void Erase();
         

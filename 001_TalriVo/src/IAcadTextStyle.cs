@@ -9,7 +9,7 @@ namespace TalriVo
     /// IAcadObject members come first.
     /// </summary>
     [Guid("EE473D68-C42F-4A9D-8393-C3975C17BC4A")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IAcadTextStyle : IAcadObject 
     {
@@ -36,7 +36,7 @@ namespace TalriVo
         /// Hidden through TypeLibFunc 64, but it keeps its vtable slot.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(0x475)]
         void Erase();
         

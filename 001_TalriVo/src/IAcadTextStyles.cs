@@ -11,7 +11,7 @@ namespace TalriVo
     /// late-bound callers. IEnumerable is satisfied through the DispId -4 member below.
     /// </summary>
     [Guid("2D0D8EA6-992A-4CF8-966F-3DE39A3BF22F")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     [DefaultMember("Item")]
     public interface IAcadTextStyles : IAcadObject, IEnumerable
@@ -41,7 +41,7 @@ namespace TalriVo
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x475)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Erase();
         
         /// <summary>
@@ -55,11 +55,11 @@ namespace TalriVo
         
         /// <summary>
         /// DispId -4 is the standard new-enum id. The custom marshaler wraps the returned COM
-        /// enumerator as an IEnumerator, which is what lets foreach work. TypeLibFunc 65 marks the
+        /// enumerator as an IEnumerator, which is what lets foreach work. TypeLibFunc marks the
         /// method as hidden and restricted.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType= "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();

@@ -7,7 +7,7 @@ namespace TalriVo
     
     
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("ECFB64C2-2B83-4873-BF5E-85F79417B8C4")]
     public interface INCadApplication
     {
@@ -18,7 +18,7 @@ namespace TalriVo
         [DispId(25)]
         void Quit();
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(26)]
         void Zoom([In()] int Type, [In()] [MarshalAs(UnmanagedType.Struct)] ref object vParams);
         
@@ -50,7 +50,7 @@ namespace TalriVo
     
     
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("7B03F628-2073-4145-9EEC-9484624F0AE1")]
     public interface INCadDocuments : System.Collections.IEnumerable
     {
@@ -58,7 +58,7 @@ namespace TalriVo
         [return: MarshalAs(UnmanagedType.Interface)]
         Document Item([In()] [MarshalAs(UnmanagedType.Struct)] object Index);
         
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
             "CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
             "0a3a")]
@@ -81,7 +81,7 @@ namespace TalriVo
     
     
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("2725B7DB-1BA5-49BD-B268-C6A784915D77")]
     public interface INCadDocument
     {
@@ -160,7 +160,7 @@ namespace TalriVo
     
     
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("Item")]
     [Guid("28C3E7CD-585E-424A-9BC3-21833DD843D9")]
     public interface INCadSelectionSet : System.Collections.IEnumerable
@@ -170,7 +170,7 @@ namespace TalriVo
         [return: MarshalAs(UnmanagedType.Interface)]
         AcadEntity Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
         
-        [TypeLibFunc(((short)(65))), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         
@@ -210,12 +210,12 @@ namespace TalriVo
     
     
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("A8C3D5F4-04CD-4C87-BDB6-D70D72527C33")]
     public interface IArguments : System.Collections.IEnumerable
     {
         
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
             "CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +

@@ -11,7 +11,7 @@ namespace TalriVo
 	/// for that member. Calls bind by these ids, so renumbering or reordering them sends calls to
 	/// the wrong member.
 	/// </summary>
-	[ComImport, TypeLibType(((short)(4160))), Guid("90F2395B-7C11-419F-B0E3-5FE5EDC21CA5")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("90F2395B-7C11-419F-B0E3-5FE5EDC21CA5")]
 	public interface INCadUtility
 	{
 				[DispId(1610743808)]
@@ -151,11 +151,11 @@ namespace TalriVo
 	}
 
 	/// <summary>
-	/// ClassInterface value 0 is ClassInterfaceType.None, so no class interface is generated and
+	/// ClassInterfaceType.None means that no class interface is generated and
 	/// members are reached through the implemented interfaces. DefaultMember names Item as the
 	/// default member.
 	/// </summary>
-	[DefaultMember("Item"), Guid("F4BE43A3-BCC4-458F-AB83-60E62B0A435E"), ClassInterface(((short)(0)))]
+	[DefaultMember("Item"), Guid("F4BE43A3-BCC4-458F-AB83-60E62B0A435E"), ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class SelectionSetClass : INCadSelectionSet, SelectionSet, IEnumerable
 	{
@@ -170,7 +170,7 @@ namespace TalriVo
 		/// DispId -4 is the standard COM enumerator id. The custom marshaler wraps the returned
 		/// IEnumVARIANT as an IEnumerator, which is what lets foreach work over the set.
 		/// </summary>
-		[TypeLibFunc(((short)(65))), DispId(-4)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern IEnumerator GetEnumerator();
 		[DispId(3)]

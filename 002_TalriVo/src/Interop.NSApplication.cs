@@ -9,22 +9,22 @@ namespace TalriVo
     
     /// <summary>
     /// This COM-imported coclass has no managed body; every member is extern and dispatches to the
-    /// registered COM object with this GUID. ClassInterface 0 means no class interface is
+    /// registered COM object with this GUID. ClassInterfaceType.None means no class interface is
     /// generated, so callers should go through the listed interfaces.
     /// </summary>
     [ComImport()]
     [Guid("AF42A40D-9E57-4B39-89A7-704C7BCE605D")]
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     public class AHelperClass : IAHelper, AHelper, IEnumerable
     {
         
         /// <summary>
-        /// TypeLibFunc 65 combines the restricted and hidden flags, so scripting clients do not
+        /// TypeLibFunc combines the restricted and hidden flags, so scripting clients do not
         /// list this member. DispId -4 is the fixed COM identifier for a new enumerator, and
         /// renumbering it breaks enumeration from late-bound callers.
         /// </summary>
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
             "CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
@@ -46,12 +46,12 @@ namespace TalriVo
     /// </summary>
     [ComImport()]
     [Guid("64FD942C-4A05-4042-B16E-3C7B26FC2275")]
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     public class ALoaderClass : IALoader, ALoader, IEnumerable
     {
         
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
             "CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
@@ -143,16 +143,16 @@ namespace TalriVo
     
     
     /// <summary>
-    /// TypeLibType 4160 combines the dual and dispatchable flags, so the server must accept both
+    /// TypeLibType combines the dual and dispatchable flags, so the server must accept both
     /// vtable and IDispatch calls. The order of the members has to match the COM vtable.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("C9107CA3-2CFB-4740-BC5D-6A8C19247817")]
     public interface IAHelper : System.Collections.IEnumerable
     {
         
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
             "CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
@@ -178,7 +178,7 @@ namespace TalriVo
     /// client reads the command object without naming a member.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("Type")]
     [Guid("CCEDF8F7-9E77-4CDD-AA1D-45B38F33EE97")]
     public interface IACommand
@@ -280,12 +280,12 @@ namespace TalriVo
     
     
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("819DBF14-9ADD-43AA-8E20-8D2F938930B0")]
     public interface IALoader : System.Collections.IEnumerable
     {
         
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
             "CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
@@ -301,9 +301,9 @@ namespace TalriVo
     
     
     [ComImport()]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("2349761D-18DB-41AD-A374-A4815451FD19")]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("TalriVo._DNCadApplicationEvents\0\0")]
     public class ApplicationClass : INCadApplication, Application, _DNCadApplicationEvents_Event, INCadDocuments
     {
@@ -315,10 +315,10 @@ namespace TalriVo
         public virtual extern void Quit();
         
         /// <summary>
-        /// TypeLibFunc 64 marks this member hidden. vParams is passed by reference as a VARIANT, so
+        /// TypeLibFunc marks this member hidden. vParams is passed by reference as a VARIANT, so
         /// the callee may replace the object the caller holds after the call.
         /// </summary>
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(26)]
         public virtual extern void Zoom([In()] int Type, [In()] [MarshalAs(UnmanagedType.Struct)] ref object vParams);
         
@@ -354,7 +354,7 @@ namespace TalriVo
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Document Item([In()] [MarshalAs(UnmanagedType.Struct)] object Index);
         
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
             "CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
             "0a3a")]
@@ -421,11 +421,11 @@ namespace TalriVo
     
     [ComImport()]
     [Guid("DA67E44B-BDAA-423B-98FA-BFCE4F029F1E")]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     public class ArgumentsClass : IArguments, Arguments, System.Collections.IEnumerable
     {
         
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
             "CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
@@ -450,7 +450,7 @@ namespace TalriVo
     
     [ComImport()]
     [Guid("7B99FE27-7A12-44A7-A76B-C9772DE52713")]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("TalriVo._DNCadDocumentEvents\0\0")]
     public class DocumentClass : INCadDocument, Document, _DNCadDocumentEvents_Event
     {

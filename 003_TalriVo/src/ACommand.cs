@@ -1,8 +1,6 @@
 using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
-using VarString = System.String;
-using VarObjectId = System.IntPtr;
 namespace TalriVo {
     /// <summary>
     /// One exported method plus the metadata DGate resolved for it. Everything except ID is fixed
@@ -66,21 +64,21 @@ namespace TalriVo {
             // With no helper, or with no application or drawing of the needed kind, Run returns
             // without calling the method and without reporting anything.
             if (helper == null) return;
-            INCadApplication app = ((IAHelper)helper)["ThisApplication"] as INCadApplication;
-            INCadDocument doc = ((IAHelper)helper)["ThisDrawing"] as INCadDocument;
-            object[] m_aParams = new object[1];
+            INCadApplication app = helper["ThisApplication"] as INCadApplication;
+            INCadDocument doc = helper["ThisDrawing"] as INCadDocument;
+            object[] aParams = new object[1];
             switch (m_eParamType) {
-                case ACommandTypes.eApp: if (app == null) return; m_aParams[0] = app; break;
-                case ACommandTypes.eDoc: if (doc == null) return; m_aParams[0] = doc; break;
+                case ACommandTypes.eApp: if (app == null) return; aParams[0] = app; break;
+                case ACommandTypes.eDoc: if (doc == null) return; aParams[0] = doc; break;
                 // Helper commands get the helper object itself, even when it holds no application
                 // or drawing.
-                default: m_aParams[0] = helper; break;
+                default: aParams[0] = helper; break;
             }
             object o = null;
             if (!IsStatic)
                 o = Activator.CreateInstance(HoldMethod.DeclaringType);
             // Exceptions thrown by the command come back wrapped in TargetInvocationException.
-            HoldMethod.Invoke(o, m_aParams);
+            HoldMethod.Invoke(o, aParams);
         }
     }
 }

@@ -25,8 +25,7 @@ namespace TalriVo {
             if (m_pAssembly == null) return;
             // If any type in the assembly fails to load, GetTypes throws and no command from that
             // Load call is registered.
-            Type[] aTypes = m_pAssembly.GetTypes();
-            foreach(Type pType in aTypes) {
+            foreach(Type pType in m_pAssembly.GetTypes()) {
                 // Static methods are scanned before instance methods. A later command with the
                 // same internal name replaces the earlier one.
                 EnumCommands(pType, pType.GetMethods(BindingFlags.Public | BindingFlags.Static), true);
@@ -69,31 +68,29 @@ namespace TalriVo {
             }
 
             foreach (MethodInfo pMethod in aMethods) {
-                object[] aAttrs3 = pMethod.GetCustomAttributes(typeof(ExportAsCommandAttribute), false);
-
-                foreach (object tAttr3 in aAttrs3) {
-                    ExportAsCommandAttribute pAttr = tAttr3 as ExportAsCommandAttribute;
+                foreach (object tAttr in pMethod.GetCustomAttributes(typeof(ExportAsCommandAttribute), false)) {
+                    ExportAsCommandAttribute pAttr = tAttr as ExportAsCommandAttribute;
                     if (pAttr == null) continue;
 
                     ACommandTypes eType = ACommandTypes.eDoc,
                         eParamType = ACommandTypes.eDoc;
                     ParameterInfo[] parameters = pMethod.GetParameters();
-                    Type pType4 = null;
+                    Type pParamType = null;
                     // Only methods with exactly one parameter qualify. Methods with none or
                     // several are skipped even when they are marked.
                     if (
                         parameters.Length == 1
-                        && (pType4 = parameters[0].ParameterType) != null
+                        && (pParamType = parameters[0].ParameterType) != null
                     ) {
                         // The checks run in this order. A parameter typed object accepts an
                         // application, so it always becomes an application command.
-                        if (pType4.IsAssignableFrom(typeof(INCadApplication))) {
+                        if (pParamType.IsAssignableFrom(typeof(INCadApplication))) {
                             eType = ACommandTypes.eApp; eParamType = ACommandTypes.eApp;
                         }
-                        else if (pType4.IsAssignableFrom(typeof(INCadDocument))) {
+                        else if (pParamType.IsAssignableFrom(typeof(INCadDocument))) {
                             eType = ACommandTypes.eDoc; eParamType = ACommandTypes.eDoc;
                         }
-                        else if (pType4.IsAssignableFrom(typeof(IAHelper))) {
+                        else if (pParamType.IsAssignableFrom(typeof(IAHelper))) {
                             eType = pAttr.Type; eParamType = ACommandTypes.eHelper; //в этом режиме язык может отрабатывать разные типы,
                                                                                     //поэтому тип, которым себя объявляет функция, эквивалентен типу параметра.
                         }
@@ -108,20 +105,20 @@ namespace TalriVo {
                     string sMethodName = pMethod.Name;
                     // For method Draw on type Tools.Cmds this gives "Tools.Cmds:Draw", which is
                     // used as the status text and tooltip.
-                    string sDefaultAppName = pType.FullName + ":" + sMethodName;
+                    string sFullMethodName = pType.FullName + ":" + sMethodName;
                     // Keyed by internal name, so duplicates overwrite silently and the last one
                     // scanned wins.
                     m_pCommands[pAttr.InternalName] =
                         new ACommand(pMethod, bIsStatic, eType, eParamType,
                             pAttr.InternalName,
-                            DS(pAttr.DispName, sMethodName),
-                            DW(pAttr.Weight, nDefaultWeight),
-                            DW(pAttr.LaunchWeight, nDefaultWeight),
-                            DS(pAttr.StatusString, sDefaultAppName),
-                            DS(pAttr.ToolTip, sDefaultAppName),
+                            StringOrDefault(pAttr.DispName, sMethodName),
+                            WeightOrDefault(pAttr.Weight, nDefaultWeight),
+                            WeightOrDefault(pAttr.LaunchWeight, nDefaultWeight),
+                            StringOrDefault(pAttr.StatusString, sFullMethodName),
+                            StringOrDefault(pAttr.ToolTip, sFullMethodName),
                             pAttr.Caps,
-                            DS(pAttr.MenuText, sMethodName),
-                            DS(pAttr.MenuGroup, m_pAssembly.GetName().Name)
+                            StringOrDefault(pAttr.MenuText, sMethodName),
+                            StringOrDefault(pAttr.MenuGroup, m_pAssembly.GetName().Name)
                         );
                 }
             }
@@ -130,10 +127,10 @@ namespace TalriVo {
         /// <summary>
         /// Only null falls back to the default. An empty string is kept as it is.
         /// </summary>
-        string DS(string sValue, string sDefault) { return sValue == null ? sDefault : sValue; }
+        string StringOrDefault(string sValue, string sDefault) { return sValue == null ? sDefault : sValue; }
         /// <summary>
         /// Any negative value becomes the default. Zero is kept.
         /// </summary>
-        int DW(int nValue, int nDefault) { return nValue < 0 ? nDefault : nValue; }
+        int WeightOrDefault(int nValue, int nDefault) { return nValue < 0 ? nDefault : nValue; }
     }
 }
